@@ -153,8 +153,8 @@ namespace DatabaseViewer
 			if (db.ReadCompoundType(out aos))
 			{
 				tabPageCompoundType.FillList(aos);
-				db.GetCompoundColumnNames(out columnNames);
-				tabPageCompound.NameColumns(columnNames);
+				db.GetCompoundTypeColumnNames(out columnNames);
+				tabPageCompoundType.NameColumns(columnNames);
 			}
 			if (db.ReadQuanIonDetails(out aos))
 			{

@@ -63,6 +63,7 @@ namespace CompoundDatabaseClassLibrary
 		public void GetMRMAcquisitionDetailsColumnNames(out string[] columnNames) { columnNames = ColumnNames("MRMAcquisitionDetails"); }
 		public void GetSIRAcquisitionDetailsColumnNames(out string[] columnNames) { columnNames = ColumnNames("SIRAcquisitionDetails"); }
 		public void GetQuantitationDetailsColumnNames(out string[] columnNames) { columnNames = ColumnNames("QuantitationDetails"); }
+		public void GetCompoundTypeColumnNames(out string[] columnNames) { columnNames = ColumnNames("CompoundType"); }
 		public void GetQuanIonDetailsColumnNames(out string[] columnNames) { columnNames = ColumnNames("QuanIonDetails"); }
 
 		/// <summary>
