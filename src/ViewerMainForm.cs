@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using CompoundDatabaseClassLibrary;
-using DatabaseViewer;
 
 
 namespace DatabaseViewer
